@@ -1,0 +1,8 @@
+namespace WelnoRel.SAMS.UDT
+{
+    public class UDTResult
+    {
+        public bool Status;
+        public object Data;
+    }
+}
