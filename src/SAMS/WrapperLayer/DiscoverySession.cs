@@ -9,38 +9,38 @@ namespace WelnoRel.SAMS.WrapperLayer
         public UDTResult SessionAdd(ArrayList roArrayListSession)
         {
             UDTResult loUdtresult = null;
-            BusinessLogic.DiscoverySessionT loReadyBuild = new BusinessLogic.DiscoverySessionT();
-            loUdtresult = loReadyBuild.SessionAdd(roArrayListSession);
+            BusinessLogic.DiscoverySessionT loLogic = new BusinessLogic.DiscoverySessionT();
+            loUdtresult = loLogic.SessionAdd(roArrayListSession);
             return loUdtresult;
 
         }
         public UDTResult SessionAdd(ArrayList roArrayListSession, string SessionName)
         {
             UDTResult loUdtresult = null;
-            BusinessLogic.DiscoverySessionT loReadyBuild = new BusinessLogic.DiscoverySessionT();
-            loUdtresult = loReadyBuild.SessionAdd(roArrayListSession, SessionName);
+            BusinessLogic.DiscoverySessionT loLogic = new BusinessLogic.DiscoverySessionT();
+            loUdtresult = loLogic.SessionAdd(roArrayListSession, SessionName);
             return loUdtresult;
 
         }
         public UDTResult GetSession(int riINSECODE)
         {
             UDTResult loUdtresult = null;
-            BusinessLogic.DiscoverySessionN loReadyBuild = new BusinessLogic.DiscoverySessionN();
-            loUdtresult = loReadyBuild.GetSession(riINSECODE);
+            BusinessLogic.DiscoverySessionN loLogic = new BusinessLogic.DiscoverySessionN();
+            loUdtresult = loLogic.GetSession(riINSECODE);
             return loUdtresult;
         }
         public UDTResult GetSessionName()
         {
             UDTResult loUdtresult = null;
-            BusinessLogic.DiscoverySessionN loReadyBuild = new BusinessLogic.DiscoverySessionN();
-            loUdtresult = loReadyBuild.GetSessionName();
+            BusinessLogic.DiscoverySessionN loLogic = new BusinessLogic.DiscoverySessionN();
+            loUdtresult = loLogic.GetSessionName();
             return loUdtresult;
         }
         public UDTResult SessionDelete(int riINSECODE)
         {
             UDTResult loUdtresult = null;
-            BusinessLogic.DiscoverySessionT loReadyBuild = new BusinessLogic.DiscoverySessionT();
-            loUdtresult = loReadyBuild.SessionDelete(riINSECODE);
+            BusinessLogic.DiscoverySessionT loLogic = new BusinessLogic.DiscoverySessionT();
+            loUdtresult = loLogic.SessionDelete(riINSECODE);
             return loUdtresult;
         }
 
