@@ -11,19 +11,19 @@ namespace WelnoRel.SAMS.Tests
         {
             DiscoverySession loSession = new DiscoverySession();
             ArrayList loItems = new ArrayList { "a", "b" };
-            int loCode = (int)loSession.SessionAdd(loItems, "Lab").Data;
-            Assert.Same(loItems, loSession.GetSession(loCode).Data);
-            Assert.Equal("Lab", ((SortedList)loSession.GetSessionName().Data)[loCode]);
+            int liCode = (int)loSession.SessionAdd(loItems, "Lab").Data;
+            Assert.Same(loItems, loSession.GetSession(liCode).Data);
+            Assert.Equal("Lab", ((SortedList)loSession.GetSessionName().Data)[liCode]);
         }
 
         [Fact]
         public void DeletedSessionIsGone()
         {
             DiscoverySession loSession = new DiscoverySession();
-            int loCode = (int)loSession.SessionAdd(new ArrayList()).Data;
-            Assert.True(loSession.SessionDelete(loCode).Status);
-            Assert.False(loSession.GetSession(loCode).Status);
-            Assert.False(loSession.SessionDelete(loCode).Status);
+            int liCode = (int)loSession.SessionAdd(new ArrayList()).Data;
+            Assert.True(loSession.SessionDelete(liCode).Status);
+            Assert.False(loSession.GetSession(liCode).Status);
+            Assert.False(loSession.SessionDelete(liCode).Status);
         }
     }
 }
